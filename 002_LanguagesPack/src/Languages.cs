@@ -6,6 +6,7 @@ namespace LanguagesPack
     /// <summary>
     /// Class language, base class for all language classes
     /// </summary>
+    [Serializable]
     public class Language
     {
         /// <summary>
@@ -322,6 +323,7 @@ namespace LanguagesPack
     /// <summary>
     /// Class Español : derived class from Language - Spanish.
     /// </summary>
+    [Serializable]
     public sealed class Español : Language
     {
         /// <summary>
@@ -614,6 +616,7 @@ namespace LanguagesPack
     /// <summary>
     /// Class Français : derived class from Language - French.
     /// </summary>
+    [Serializable]
     public sealed class Français : Language
     {
         /// <summary>
@@ -913,6 +916,7 @@ namespace LanguagesPack
     /// <summary>
     /// Class Deutsch : derived class from Language - German.
     /// </summary>
+    [Serializable]
     public sealed class Deutsch : Language
     {
         /// <summary>
@@ -1205,6 +1209,7 @@ namespace LanguagesPack
     /// <summary>
     /// Class English : derived class from Language - English. No need to write a value since there is no overloading. See base class values.
     /// </summary>
+    [Serializable]
     public sealed class English : Language
     {
     }

@@ -15,6 +15,7 @@ namespace Morse_code_generator_UI.Properties {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.SettingsSerializeAs(global::System.Configuration.SettingsSerializeAs.Binary)]
         public global::LanguagesPack.Language Language {
             get {
                 return ((global::LanguagesPack.Language)(this["Language"]));
