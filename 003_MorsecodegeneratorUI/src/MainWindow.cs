@@ -16,6 +16,9 @@ namespace Morse_code_generator_UI
     public class MainWindow : Form
     {
         const string Symbols = "ABCDEFGHIJKLMNOPQRSTUVWXYZ0123456789";
+        // The 32 NDB beacon codes of IL-2 Sturmovik 1946 version 4.10, sorted alphabetically.
+        static readonly string[] NdbCodes = { "AM", "AR", "BD", "BO", "CA", "CM", "CT", "FC", "GR", "GT", "HK", "JU", "LA", "LH", "MA", "MG",
+            "MK", "MW", "OM", "PS", "RG", "RU", "SQ", "ST", "TA", "VI", "WI", "WP", "YO", "ZB", "ZO", "ZU" };
 
         internal readonly TextBox written = new TextBox { Multiline = true, ScrollBars = ScrollBars.Vertical, Location = new Point(10, 20), Size = new Size(265, 270) };
         internal readonly TextBox played = new TextBox { Multiline = true, ReadOnly = true, ScrollBars = ScrollBars.Vertical, Location = new Point(10, 20), Size = new Size(265, 270) };
@@ -27,6 +30,8 @@ namespace Morse_code_generator_UI
         readonly ToolStripMenuItem menu = new ToolStripMenuItem();
         internal readonly ToolStripMenuItem close = new ToolStripMenuItem();
         internal readonly ToolStripMenuItem languageMenu = new ToolStripMenuItem();
+        readonly ToolStripMenuItem beacon = new ToolStripMenuItem();
+        internal readonly ToolStripMenuItem ndb = new ToolStripMenuItem();
         readonly ToolStripMenuItem help = new ToolStripMenuItem();
         readonly ToolStripMenuItem helpItem = new ToolStripMenuItem();
         readonly ToolStripMenuItem about = new ToolStripMenuItem();
@@ -43,9 +48,10 @@ namespace Morse_code_generator_UI
             menu.DropDownItems.Add(close);
             foreach (Language lan in new Language[] { new English(), new Español(), new Français(), new Deutsch() })
                 languageMenu.DropDownItems.Add(lan.GetType().Name, null, (s, e) => { Settings.Default.Language = lan; Settings.Default.Save(); });
+            beacon.DropDownItems.Add(ndb);
             help.DropDownItems.AddRange(new ToolStripItem[] { helpItem, about });
             var menuStrip = new MenuStrip();
-            menuStrip.Items.AddRange(new ToolStripItem[] { menu, languageMenu, help });
+            menuStrip.Items.AddRange(new ToolStripItem[] { menu, languageMenu, beacon, help });
             Controls.AddRange(new Control[] { writtenBox, playedBox, play, randomPlay, stop, menuStrip });
             MainMenuStrip = menuStrip;
 
@@ -54,6 +60,7 @@ namespace Morse_code_generator_UI
             stop.Click += (s, e) => run++;
             FormClosing += (s, e) => run++;
             close.Click += (s, e) => Close();
+            ndb.Click += (s, e) => new Questionnaire(l => l.NDBTest(), l => l.NDBquestion(), NdbCodes, NdbCodes).Show(this);
             helpItem.Click += (s, e) => MessageBox.Show(Program.Language.Description(), Program.Language.Help());
             about.Click += (s, e) => MessageBox.Show(Program.Language.Title() + Environment.NewLine + GetType().Assembly.GetName().Version, Program.Language.About());
             Program.FollowLanguage(this, Relabel);
@@ -71,6 +78,8 @@ namespace Morse_code_generator_UI
             menu.Text = lan.Menu();
             close.Text = lan.Close();
             languageMenu.Text = lan.LanguageMenu();
+            beacon.Text = lan.Beacon();
+            ndb.Text = lan.Ndb();
             help.Text = lan.Help();
             helpItem.Text = lan.Help();
             about.Text = lan.About();

@@ -1,0 +1,29 @@
+using System.Linq;
+using System.Windows.Forms;
+using Morse_code_generator_UI;
+using Xunit;
+
+namespace Tests
+{
+    public class BeaconTests
+    {
+        [Fact]
+        public void NdbTestTellsThePlayedBeaconFromAnother()
+        {
+            var main = new MainWindow();
+            main.Show();
+            main.ndb.PerformClick();
+            var test = Application.OpenForms.OfType<Questionnaire>().Single();
+            Assert.Equal("AM AR BD BO CA CM CT FC GR GT HK JU LA LH MA MG MK MW OM PS RG RU SQ ST TA VI WI WP YO ZB ZO ZU".Split(' '),
+                test.answerList.Items.Cast<string>());
+
+            test.answerList.SelectedIndex = test.played;
+            test.validate.PerformClick();
+            Assert.Equal(Program.Language.Correct(), test.result.Text);
+            test.answerList.SelectedIndex = (test.played + 1) % 32;
+            test.validate.PerformClick();
+            Assert.Equal(Program.Language.WrongAnswer() + test.answerList.Items[test.played], test.result.Text);
+            main.Close();
+        }
+    }
+}
