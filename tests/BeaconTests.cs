@@ -1,6 +1,7 @@
 using System.Linq;
 using System.Windows.Forms;
 using Morse_code_generator_UI;
+using Morse_code_generator_UI.Properties;
 using Xunit;
 
 namespace Tests
@@ -23,6 +24,29 @@ namespace Tests
             test.answerList.SelectedIndex = (test.played + 1) % 32;
             test.validate.PerformClick();
             Assert.Equal(Program.Language.WrongAnswer() + test.answerList.Items[test.played], test.result.Text);
+            main.Close();
+        }
+    
+        [Fact]
+        public void YgyeModuleChecksEachChangeAndKeepsTheCodes()
+        {
+            var main = new MainWindow();
+            main.Show();
+            main.ygye.PerformClick();
+            var window = Application.OpenForms.OfType<YGYEWindow>().Single();
+            var lan = Program.Language;
+
+            window.sectors[4].CODE.Text = "A";
+            Assert.Equal(lan.Error(1, 5), window.messages.Text);
+            Assert.False(window.randomPlay.Enabled);
+            window.sectors[4].CODE.Text = "";
+            Assert.Equal(lan.Empty(5), window.messages.Text);
+            window.sectors[4].CODE.Text = "Z";
+            Assert.Equal(lan.SectorsDifferent(), window.messages.Text);
+            Assert.True(window.randomPlay.Enabled);
+            Settings.Default.Reload();
+            Assert.Equal("Z", Settings.Default.Sectors[4]);
+            Assert.True(Settings.Default.YGBeacon);
             main.Close();
         }
     }

@@ -32,6 +32,7 @@ namespace Morse_code_generator_UI
         internal readonly ToolStripMenuItem languageMenu = new ToolStripMenuItem();
         readonly ToolStripMenuItem beacon = new ToolStripMenuItem();
         internal readonly ToolStripMenuItem ndb = new ToolStripMenuItem();
+        internal readonly ToolStripMenuItem ygye = new ToolStripMenuItem();
         readonly ToolStripMenuItem help = new ToolStripMenuItem();
         readonly ToolStripMenuItem helpItem = new ToolStripMenuItem();
         readonly ToolStripMenuItem about = new ToolStripMenuItem();
@@ -48,7 +49,7 @@ namespace Morse_code_generator_UI
             menu.DropDownItems.Add(close);
             foreach (Language lan in new Language[] { new English(), new Español(), new Français(), new Deutsch() })
                 languageMenu.DropDownItems.Add(lan.GetType().Name, null, (s, e) => { Settings.Default.Language = lan; Settings.Default.Save(); });
-            beacon.DropDownItems.Add(ndb);
+            beacon.DropDownItems.AddRange(new ToolStripItem[] { ndb, ygye });
             help.DropDownItems.AddRange(new ToolStripItem[] { helpItem, about });
             var menuStrip = new MenuStrip();
             menuStrip.Items.AddRange(new ToolStripItem[] { menu, languageMenu, beacon, help });
@@ -61,6 +62,7 @@ namespace Morse_code_generator_UI
             FormClosing += (s, e) => run++;
             close.Click += (s, e) => Close();
             ndb.Click += (s, e) => new Questionnaire(l => l.NDBTest(), l => l.NDBquestion(), NdbCodes, NdbCodes).Show(this);
+            ygye.Click += (s, e) => new YGYEWindow().Show(this);
             helpItem.Click += (s, e) => MessageBox.Show(Program.Language.Description(), Program.Language.Help());
             about.Click += (s, e) => MessageBox.Show(Program.Language.Title() + Environment.NewLine + GetType().Assembly.GetName().Version, Program.Language.About());
             Program.FollowLanguage(this, Relabel);
@@ -80,6 +82,7 @@ namespace Morse_code_generator_UI
             languageMenu.Text = lan.LanguageMenu();
             beacon.Text = lan.Beacon();
             ndb.Text = lan.Ndb();
+            ygye.Text = lan.YGYEModule();
             help.Text = lan.Help();
             helpItem.Text = lan.Help();
             about.Text = lan.About();
