@@ -24,6 +24,10 @@ namespace Tests
             test.answerList.SelectedIndex = (test.played + 1) % 32;
             test.validate.PerformClick();
             Assert.Equal(Program.Language.WrongAnswer() + test.answerList.Items[test.played], test.result.Text);
+            test.answerList.SelectedIndex = -1;
+            test.result.Text = "";
+            test.validate.PerformClick();
+            Assert.Equal(Program.Language.WrongAnswer() + test.answerList.Items[test.played], test.result.Text);
             main.Close();
         }
     

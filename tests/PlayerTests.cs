@@ -28,7 +28,7 @@ namespace Tests
         [Fact]
         public void PlaySoundsTheCharactersMorseCode()
         {
-            Assert.True(Task.Run(() => { VSPlayer.Play('A'); VSPlayer.Play('7'); VSPlayer.Play('?'); }).Wait(10000));
+            Assert.True(Task.Run(() => { VSPlayer.Play('A'); VSPlayer.Play('7'); VSPlayer.Play('?'); VSPlayer.Play(')'); VSPlayer.Play('a'); }).Wait(10000));
             Assert.Equal(".0-000", Units(Resources.A));
             Assert.Equal("-0-0-0-0-000", Units(Resources._0));
         }
