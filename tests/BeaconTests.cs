@@ -48,9 +48,9 @@ namespace Tests
             window.sectors[4].CODE.Text = "Z";
             Assert.Equal(lan.SectorsDifferent(), window.messages.Text);
             Assert.True(window.randomPlay.Enabled);
-            Settings.Default.Reload();
-            Assert.Equal("Z", Settings.Default.Sectors[4]);
-            Assert.True(Settings.Default.YGBeacon);
+            var saved = new Settings();
+            Assert.Equal("Z", saved.Sectors[4]);
+            Assert.True(saved.YGBeacon);
             main.Close();
         }
     }

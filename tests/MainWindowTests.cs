@@ -52,8 +52,8 @@ namespace Tests
             window.Show();
             window.languageMenu.DropDownItems[2].PerformClick();
             Assert.Equal("Lecture", window.play.Text);
-            Settings.Default.Reload();
-            Assert.IsType<Français>(Settings.Default.Language);
+            // A new Settings reads what was saved, as the next start does.
+            Assert.IsType<Français>(new Settings().Language);
             window.Close();
         }
 
