@@ -38,7 +38,6 @@ namespace Morse_code_generator_UI
                 Controls.AddRange(new Control[] { sector.BUTTON, sector.CODE });
             }
             Paint += (s, e) => e.Graphics.DrawEllipse(Pens.Gray, Beacon.X - Radius, Beacon.Y - Radius, 2 * Radius, 2 * Radius);
-            randomPlay.Enabled = Settings.Default.YGBeacon;
             randomPlay.Click += (s, e) => new Questionnaire(l => l.YGYEModule(), l => l.YGquestion(),
                 Enumerable.Range(1, 12).Select(n => n.ToString()).ToArray(), sectors.Select(x => x.CODE.Text).ToArray()).Show(this);
             Controls.AddRange(new Control[] { randomPlay, messages });
