@@ -30,7 +30,7 @@ namespace Tests
             Assert.Equal(Program.Language.WrongAnswer() + test.answerList.Items[test.played], test.result.Text);
             main.Close();
         }
-    
+
         [Fact]
         public void YgyeModuleChecksEachChangeAndKeepsTheCodes()
         {

@@ -20,7 +20,7 @@ namespace Morse_code_generator_UI
         readonly GroupBox questionBox = new GroupBox { Location = new Point(10, 10), Size = new Size(380, 260) };
         readonly Label questionLabel = new Label { Location = new Point(10, 20), Size = new Size(360, 40) };
         internal readonly ListBox answerList = new ListBox { Location = new Point(10, 65), Size = new Size(360, 185) };
-        internal readonly Button randomPlay = new Button { Location = new Point(10, 280), Size = new Size(150, 30) };
+        readonly Button randomPlay = new Button { Location = new Point(10, 280), Size = new Size(150, 30) };
         readonly Button replay = new Button { Location = new Point(170, 280), Size = new Size(100, 30) };
         internal readonly Button validate = new Button { Location = new Point(280, 280), Size = new Size(110, 30) };
         internal readonly Label result = new Label { Location = new Point(10, 320), Size = new Size(380, 40) };
