@@ -180,7 +180,7 @@ namespace LanguagesPack
             return "1) Main window" + System.Environment.NewLine
                     + "This window is created in order to input text in the left text box that is played and printed in the right one. You can stop playing at any time, you only need to press stop button or you can close program." + System.Environment.NewLine + System.Environment.NewLine
                     + "2) NDB Beacons" + System.Environment.NewLine
-                    + "\"IL-2 Beacons\" menu contains all of 32 NDB beacon codes of 4.10 version of IL-2 Sturmovik 1946 game sorted by alphabetical order." 
+                    + "\"IL-2 Beacons\" menu contains all of 32 NDB beacon codes of 4.10 version of IL-2 Sturmovik 1946 game sorted by alphabetical order. "
                     + "Random test button plays one of the codes and you have to guess the correct one into a kind of questionnaire." + System.Environment.NewLine + System.Environment.NewLine 
                     + "3) YE/YG Beacons" + System.Environment.NewLine
                     + "This window contains a circle divided into 12 sectors, the middle of the circle is the position of the beacon." + System.Environment.NewLine
