@@ -181,7 +181,9 @@ namespace Sounds
             // and no error; PlaySync blocks the caller until the clip finishes, which keeps
             // consecutive characters from overlapping.
             if (player != null)
-                player.PlaySync();
+                using (player)
+                using (player.Stream)
+                    player.PlaySync();
         }
     }
 }
