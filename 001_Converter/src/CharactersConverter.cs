@@ -186,7 +186,7 @@ namespace Converter
                     // Only plain ASCII letters and digits pass this test; any accented letter not
                     // listed above is dropped rather than uppercased.
                     if ((c >= 'A' && c <= 'Z') || (c >= 'a' && c <= 'z') || (c >= '0' && c <= '9'))
-                        return c.ToString().ToUpper();
+                        return c.ToString().ToUpperInvariant();
                     else
                     {
                         // A newline is kept and followed by a space, so "A\nB" gives "A\n B".
