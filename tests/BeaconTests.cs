@@ -21,7 +21,7 @@ namespace Tests
             test.answerList.SelectedIndex = test.played;
             test.validate.PerformClick();
             Assert.Equal(Program.Language.Correct(), test.result.Text);
-            test.answerList.SelectedIndex = (test.played + 1) % 32;
+            test.answerList.SelectedIndex = (test.played + 1) % test.answerList.Items.Count;
             test.validate.PerformClick();
             Assert.Equal(Program.Language.WrongAnswer() + test.answerList.Items[test.played], test.result.Text);
             test.answerList.SelectedIndex = -1;

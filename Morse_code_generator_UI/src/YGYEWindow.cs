@@ -25,7 +25,7 @@ namespace Morse_code_generator_UI
         public YGYEWindow()
         {
             ClientSize = new Size(520, 740);
-            for (int i = 0; i < 12; i++)
+            for (int i = 0; i < sectors.Length; i++)
             {
                 // Sector 1 at the top, the others clockwise, 30 degrees apart.
                 double angle = i * Math.PI / 6;
@@ -39,7 +39,7 @@ namespace Morse_code_generator_UI
             }
             Paint += (s, e) => e.Graphics.DrawEllipse(Pens.Gray, Beacon.X - Radius, Beacon.Y - Radius, 2 * Radius, 2 * Radius);
             randomPlay.Click += (s, e) => new Questionnaire(l => l.YGYEModule(), l => l.YGquestion(),
-                Enumerable.Range(1, 12).Select(n => n.ToString()).ToArray(), sectors.Select(x => x.CODE.Text).ToArray()).Show(this);
+                Enumerable.Range(1, sectors.Length).Select(n => n.ToString()).ToArray(), sectors.Select(x => x.CODE.Text).ToArray()).Show(this);
             Controls.AddRange(new Control[] { randomPlay, messages });
             Program.FollowLanguage(this, Relabel);
         }
@@ -66,13 +66,13 @@ namespace Morse_code_generator_UI
             Language lan = Program.Language;
             var codes = new StringCollection();
             var found = new List<string>();
-            for (int i = 0; i < 12; i++)
+            for (int i = 0; i < sectors.Length; i++)
             {
                 string code = sectors[i].CODE.Text;
                 codes.Add(code);
                 if (code == "")
                     found.Add(lan.Empty(i + 1));
-                for (int j = i + 1; j < 12; j++)
+                for (int j = i + 1; j < sectors.Length; j++)
                     if (code != "" && code == sectors[j].CODE.Text)
                         found.Add(lan.Error(i + 1, j + 1));
             }
