@@ -101,12 +101,12 @@ namespace Morse_code_generator_UI
         void PlayText(IEnumerable<char> text)
         {
             played.Clear();
-            int me = ++run;
+            int thisRun = ++run;
             new Thread(() =>
             {
                 foreach (char c in text)
                 {
-                    if (me != run)
+                    if (thisRun != run)
                         return;
                     Invoke((Action)(() => played.AppendText(c.ToString())));
                     VSPlayer.Play(c);
